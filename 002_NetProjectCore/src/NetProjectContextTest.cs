@@ -11,8 +11,10 @@ namespace NetProject.Core
         private static string connectionString = "server=.;initial catalog=DbNetProject; Trusted_Connection=true; MultipleActiveResultSets=True";
 
         [Test]
-        private void ConnectionStringDisaridanAlmali()
+        public void ConnectionStringDisaridanAlmali()
         {
+            var context = new NetProjectContext(connectionString);
+            Assert.AreEqual(connectionString, context.Database.Connection.ConnectionString);
         }
     }
 }
